@@ -1,0 +1,12 @@
+/// <summary>
+/// NONE is the default value, meaning no power-up.
+/// </summary>
+public enum PowerType
+{
+    NONE,
+    POWH,
+    POWV,
+    POWT,
+    POW5,
+    POW6
+}
