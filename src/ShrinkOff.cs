@@ -10,7 +10,7 @@ public class ShrinkOff : MonoBehaviour {
 
     // Waits 3 seconds, then shrinks to zero over 0.5 s; the object stays in the scene at zero
     // scale.
-    LeanTween.scale(gameObject, new Vector3(0f,0f,0f), 0.5f).setEase(LeanTweenType.easeInBack).setDelay(3);
+    LeanTween.scale(gameObject, Vector3.zero, 0.5f).setEase(LeanTweenType.easeInBack).setDelay(3);
 
 	}
 	
